@@ -1,0 +1,48 @@
+namespace Desactivar_Teclado_e_Rato.My {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+
+        private static bool addedHandler;
+        
+        private static object addedHandlerLockObject = new object();
+
+#region private_helper_methods
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
+            if (global::ApplicationHost.cL.SaveMySettingsOnExit) {
+                global::AppHelpers.cy.Save();
+            }
+        }
+#endregion
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MySettings() {
+        }
+
+        public static MySettings Default {
+            get {
+                if ((addedHandler == false)) {
+                    object obj = addedHandlerLockObject;
+                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    global::System.Threading.Monitor.Enter(obj);
+                    try {
+                        if ((addedHandler == false)) {
+                            global::ApplicationHost.cL.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
+                            addedHandler = true;
+                        }
+                    }
+                    finally {
+                        global::System.Threading.Monitor.Exit(obj);
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+    }
+}
