@@ -6,6 +6,30 @@ internal sealed class AppHelpers
     static AppHelpers()
     {
     }
+
+    internal static global::Desactivar_Teclado_e_Rato.My.MySettings cy
+    {
+        get
+        {
+            return global::Desactivar_Teclado_e_Rato.My.MySettings.Default;
+        }
+    }
+}
+
+[global::Microsoft.VisualBasic.CompilerServices.StandardModule]
+[global::System.Diagnostics.DebuggerNonUserCode]
+[global::Microsoft.VisualBasic.HideModuleName]
+internal sealed class ApplicationHost
+{
+    private static readonly global::Desactivar_Teclado_e_Rato.My.MyApplication m_AppObject = new global::Desactivar_Teclado_e_Rato.My.MyApplication();
+
+    internal static global::Desactivar_Teclado_e_Rato.My.MyApplication cL
+    {
+        get
+        {
+            return m_AppObject;
+        }
+    }
 }
 
 internal static class ModuleHolder
@@ -21,6 +45,12 @@ internal static class ResourceStrings
 {
     static ResourceStrings()
     {
+    }
+
+    // Stand-in: the program's hidden strings are not decoded; each name is returned as written.
+    internal static string fc(string s)
+    {
+        return s;
     }
 }
 
