@@ -29,6 +29,7 @@ namespace Desactivar_Teclado_e_Rato.Tests {
             finally {
                 global::ApplicationHost.cL.Shutdown -= onShutdown;
             }
+            global::NUnit.Framework.Assert.IsNotNull(mainWindow.BackgroundImage);
             global::NUnit.Framework.Assert.IsTrue(shutdown);
         }
         
@@ -47,6 +48,24 @@ namespace Desactivar_Teclado_e_Rato.Tests {
             finally {
                 global::ApplicationHost.cL.SaveMySettingsOnExit = true;
                 global::Desactivar_Teclado_e_Rato.My.MySettings.Default.SettingsSaving -= onSaving;
+            }
+        }
+        
+        [global::NUnit.Framework.Test]
+        public void EachNamedImageIsEmbedded() {
+            global::System.Drawing.Bitmap[] images = new global::System.Drawing.Bitmap[] {
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.check_updates_mouseover,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.check_updates_normal,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.donate_normal,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.fechar_mouseover,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.fechar_normal,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.Skin,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.usa_flag_normal,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.vassoura_normal,
+                global::Desactivar_Teclado_e_Rato.My.Resources.Resources.website_normal
+            };
+            foreach (global::System.Drawing.Bitmap image in images) {
+                global::NUnit.Framework.Assert.AreEqual(new global::System.Drawing.Size(16, 16), image.Size);
             }
         }
     }

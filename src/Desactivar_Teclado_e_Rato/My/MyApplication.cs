@@ -23,6 +23,7 @@ namespace Desactivar_Teclado_e_Rato.My {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         protected override void OnCreateMainForm() {
             this.MainForm = new global::System.Windows.Forms.Form();
+            this.MainForm.BackgroundImage = global::Desactivar_Teclado_e_Rato.My.Resources.Resources.Skin;
         }
     }
 }
