@@ -4,10 +4,9 @@ namespace Desactivar_Teclado_e_Rato.Tests {
     [global::NUnit.Framework.TestFixture]
     public class ApplicationTests {
         
-        private static global::System.Windows.Forms.Form mainWindow;
-        
-        // Runs the program as its start does and closes the main window once it is open.
-        private static void RunAndClose() {
+        // Runs the program as its start does, closes the main window once it is open and returns it.
+        private static global::System.Windows.Forms.Form RunAndClose() {
+            global::System.Windows.Forms.Form mainWindow = null;
             global::System.EventHandler close = null;
             close = delegate {
                 global::System.Windows.Forms.Application.Idle -= close;
@@ -16,15 +15,17 @@ namespace Desactivar_Teclado_e_Rato.Tests {
             };
             global::System.Windows.Forms.Application.Idle += close;
             global::ApplicationHost.cL.Run(new string[0]);
+            return mainWindow;
         }
         
         [global::NUnit.Framework.Test]
         public void StartOpensTheMainWindowAndClosingItShutsDown() {
             bool shutdown = false;
             global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler onShutdown = delegate { shutdown = true; };
+            global::System.Windows.Forms.Form mainWindow;
             global::ApplicationHost.cL.Shutdown += onShutdown;
             try {
-                RunAndClose();
+                mainWindow = RunAndClose();
             }
             finally {
                 global::ApplicationHost.cL.Shutdown -= onShutdown;
