@@ -7,7 +7,7 @@ internal sealed class AppHelpers
     {
     }
 
-    internal static global::Desactivar_Teclado_e_Rato.My.MySettings cy
+    internal static global::Desactivar_Teclado_e_Rato.My.MySettings Settings
     {
         get
         {
@@ -23,7 +23,7 @@ internal sealed class ApplicationHost
 {
     private static readonly global::Desactivar_Teclado_e_Rato.My.MyApplication m_AppObject = new global::Desactivar_Teclado_e_Rato.My.MyApplication();
 
-    internal static global::Desactivar_Teclado_e_Rato.My.MyApplication cL
+    internal static global::Desactivar_Teclado_e_Rato.My.MyApplication Application
     {
         get
         {

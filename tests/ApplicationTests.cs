@@ -10,11 +10,11 @@ namespace Desactivar_Teclado_e_Rato.Tests {
             global::System.EventHandler close = null;
             close = delegate {
                 global::System.Windows.Forms.Application.Idle -= close;
-                mainWindow = global::ApplicationHost.cL.OpenForms[0];
+                mainWindow = global::ApplicationHost.Application.OpenForms[0];
                 mainWindow.Close();
             };
             global::System.Windows.Forms.Application.Idle += close;
-            global::ApplicationHost.cL.Run(new string[0]);
+            global::ApplicationHost.Application.Run(new string[0]);
             return mainWindow;
         }
         
@@ -23,12 +23,12 @@ namespace Desactivar_Teclado_e_Rato.Tests {
             bool shutdown = false;
             global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler onShutdown = delegate { shutdown = true; };
             global::System.Windows.Forms.Form mainWindow;
-            global::ApplicationHost.cL.Shutdown += onShutdown;
+            global::ApplicationHost.Application.Shutdown += onShutdown;
             try {
                 mainWindow = RunAndClose();
             }
             finally {
-                global::ApplicationHost.cL.Shutdown -= onShutdown;
+                global::ApplicationHost.Application.Shutdown -= onShutdown;
             }
             global::NUnit.Framework.Assert.IsNotNull(mainWindow.BackgroundImage);
             global::NUnit.Framework.Assert.IsTrue(shutdown);
@@ -42,12 +42,12 @@ namespace Desactivar_Teclado_e_Rato.Tests {
             try {
                 RunAndClose();
                 global::NUnit.Framework.Assert.AreEqual(1, saves);
-                global::ApplicationHost.cL.SaveMySettingsOnExit = false;
+                global::ApplicationHost.Application.SaveMySettingsOnExit = false;
                 RunAndClose();
                 global::NUnit.Framework.Assert.AreEqual(1, saves);
             }
             finally {
-                global::ApplicationHost.cL.SaveMySettingsOnExit = true;
+                global::ApplicationHost.Application.SaveMySettingsOnExit = true;
                 global::Desactivar_Teclado_e_Rato.My.MySettings.Default.SettingsSaving -= onSaving;
             }
         }

@@ -11,7 +11,7 @@ namespace Desactivar_Teclado_e_Rato.My {
         [global::System.Diagnostics.DebuggerHiddenAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static void Main(string[] args) {
-            global::ApplicationHost.cL.Run(args);
+            global::ApplicationHost.Application.Run(args);
         }
         
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]

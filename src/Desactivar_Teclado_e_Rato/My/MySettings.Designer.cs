@@ -15,8 +15,8 @@ namespace Desactivar_Teclado_e_Rato.My {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
-            if (global::ApplicationHost.cL.SaveMySettingsOnExit) {
-                global::AppHelpers.cy.Save();
+            if (global::ApplicationHost.Application.SaveMySettingsOnExit) {
+                global::AppHelpers.Settings.Save();
             }
         }
 #endregion
@@ -33,7 +33,7 @@ namespace Desactivar_Teclado_e_Rato.My {
                     global::System.Threading.Monitor.Enter(obj);
                     try {
                         if ((addedHandler == false)) {
-                            global::ApplicationHost.cL.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
+                            global::ApplicationHost.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
                     }
