@@ -28,17 +28,11 @@ namespace Desactivar_Teclado_e_Rato.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    global::System.Threading.Monitor.Enter(obj);
-                    try {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::ApplicationHost.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;
